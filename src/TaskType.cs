@@ -1,0 +1,9 @@
+public enum TaskType
+{
+    None,
+    Eat,
+    KillPeacefulAnimal,
+    KillPredator,
+    KillBoss,
+    SaveHuman
+}
